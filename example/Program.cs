@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Windows.Forms;
+using ЗагрузкаCOMОбъектаБезРегистрации;
+using ПроектИспользованияДелегатов;
+using ТестВыполненияАсинхронныхМетодов;
+
+namespace Example
+{
+    /// <summary>
+    /// Does the script host's part: reads one command a line and calls the library as the host
+    /// would, printing each result.
+    /// </summary>
+    static class Program
+    {
+        static readonly Dictionary<string, Action<string[]>> Команды = new Dictionary<string, Action<string[]>>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["ТестГуид"] = a => Console.WriteLine(ЗагрузкаComОбъекта.ТестГуид(Текст(a, 0))),
+            ["ПолучитьExpandoObject"] = a =>
+            {
+                dynamic объект = ЗагрузкаComОбъекта.ПолучитьExpandoObject();
+                Console.WriteLine($"Имя: {объект.Имя}; Число: {объект.Число}; ВСтроку(): {объект.ВСтроку()}");
+                объект.Имя = Текст(a, 0);
+                Console.WriteLine($"после Имя = \"{объект.Имя}\": ВСтроку(): {объект.ВСтроку()}");
+            },
+            ["ТестOutПараметра"] = a =>
+            {
+                object парам3 = Текст(a, 0);
+                object ответ = ЗагрузкаComОбъекта.ТестOutПараметра(out string парам, out object парам2, ref парам3);
+                Console.WriteLine($"ответ: {ответ}; парам: {парам}; парам2: {парам2}; парам3: {парам3}");
+            },
+            ["ДолгаяЗадача"] = a => Console.WriteLine(new АсинхронныеМетоды().ДолгаяЗадача(Текст(a, 0)).GetAwaiter().GetResult()),
+            ["ВызватьСОшибкой"] = a =>
+            {
+                var задача = new АсинхронныеМетоды().ВызватьСОшибкой(Текст(a, 0));
+                try { задача.GetAwaiter().GetResult(); }
+                catch (Exception e) { Console.WriteLine("задача завершилась ошибкой: " + e.Message); }
+            },
+            ["Наблюдать"] = a => Наблюдение.Начать(Аргумент(a, 1)),
+            ["stop"] = a => Наблюдение.Остановить(),
+        };
+
+        static void Main()
+        {
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
+            string строка;
+            while ((строка = Console.ReadLine()) != null)
+            {
+                string[] слова = строка.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (слова.Length == 0) continue;
+                try
+                {
+                    if (!Команды.TryGetValue(слова[0], out var команда))
+                        throw new ArgumentException("неизвестная команда " + слова[0]);
+                    команда(слова);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine($"Ошибка: {e.GetType().Name}: {e.Message}");
+                }
+            }
+            Наблюдение.Остановить();
+        }
+
+        /// <summary>The words of the line from index + 1 on, joined by spaces.</summary>
+        static string Текст(string[] слова, int номер) => string.Join(" ", слова, номер + 1, слова.Length - номер - 1);
+
+        /// <summary>The word at the given index; a line that is too short is an error.</summary>
+        static string Аргумент(string[] слова, int номер) => номер < слова.Length ? слова[номер] : throw new ArgumentException($"команде {слова[0]} нужно аргументов: {номер}");
+    }
+
+    /// <summary>The host's wrapper object: it turns a .NET value into one the script can use.</summary>
+    public class ОберткаХоста
+    {
+        public object ОбернутьОбъект(object значение) => "обернуто: " + значение;
+    }
+
+    /// <summary>
+    /// Watches a folder with both event classes; КлассДляВнешнихСобытий2 is created on a thread
+    /// that runs the WinForms message loop, as the host's UI thread does.
+    /// </summary>
+    static class Наблюдение
+    {
+        static КлассДляВнешнихСобытий объект;
+        static КлассДляВнешнихСобытий2 объект2;
+        static Thread потокUI;
+        static SynchronizationContext контекстUI;
+
+        public static void Начать(string папка)
+        {
+            Остановить();
+            объект = new КлассДляВнешнихСобытий(папка);
+            объект.Событие += ПриСобытии;
+            объект.СобытиеПереименованияФайла += ПриПереименовании;
+
+            Exception ошибка = null;
+            var готово = new ManualResetEventSlim();
+            потокUI = new Thread(() =>
+            {
+                try
+                {
+                    объект2 = new КлассДляВнешнихСобытий2(new ОберткаХоста(), папка);
+                    контекстUI = SynchronizationContext.Current;
+                    объект2.Событие += () => Console.WriteLine($"Событие2: {объект2.ИзмененныйФайл} (поток UI: {Thread.CurrentThread == потокUI})");
+                    объект2.СобытиеПереименованияФайла += значение => Console.WriteLine("СобытиеПереименованияФайла2: " + значение);
+                }
+                catch (Exception e) { ошибка = e; }
+                готово.Set();
+                if (ошибка == null) Application.Run();
+            });
+            потокUI.SetApartmentState(ApartmentState.STA);
+            потокUI.Start();
+            готово.Wait();
+            if (ошибка != null) { потокUI = null; throw ошибка; }
+            Console.WriteLine("наблюдаю за " + папка);
+        }
+
+        public static void Остановить()
+        {
+            if (потокUI == null) return;
+            объект2.watcher.EnableRaisingEvents = false;
+            контекстUI.Post(_ => Application.ExitThread(), null);
+            потокUI.Join();
+            потокUI = null;
+            объект.Событие -= ПриСобытии;
+            объект.СобытиеПереименованияФайла -= ПриПереименовании;
+            Console.WriteLine("наблюдение остановлено");
+        }
+
+        static void ПриСобытии() => Console.WriteLine("Событие: " + объект.ИзмененныйФайл);
+
+        static void ПриПереименовании() => Console.WriteLine("СобытиеПереименованияФайла: " + объект.ПереименованныйФайл);
+    }
+}
