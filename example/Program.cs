@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using ЗагрузкаCOMОбъектаБезРегистрации;
@@ -37,6 +38,13 @@ namespace Example
                 try { задача.GetAwaiter().GetResult(); }
                 catch (Exception e) { Console.WriteLine("задача завершилась ошибкой: " + e.Message); }
             },
+            ["ЗагрузитьОбъект"] = a => Показать(ЗагрузкаComОбъекта.ЗагрузитьОбъект(Аргумент(a, 1), Аргумент(a, 2))),
+            ["ЗагрузитьОбъектПоИнформацииОТипе"] = a => Показать(ЗагрузкаComОбъекта.ЗагрузитьОбъектПоИнформацииОТипе(Аргумент(a, 1), Текст(a, 1))),
+            ["ПолучитьИнформациюОКоКлассах"] = a =>
+            {
+                foreach (CoClassInfo кокласс in ЗагрузкаComОбъекта.ПолучитьИнформациюОКоКлассах(Аргумент(a, 1)))
+                    Console.WriteLine($"{кокласс.Имя} {кокласс.Гуид:B}");
+            },
             ["Наблюдать"] = a => Наблюдение.Начать(Аргумент(a, 1)),
             ["stop"] = a => Наблюдение.Остановить(),
         };
@@ -63,11 +71,21 @@ namespace Example
             Наблюдение.Остановить();
         }
 
+        /// <summary>Tells which class a COM object is, through the sample server's own interface.</summary>
+        static void Показать(object объект) => Console.WriteLine(объект == null ? "нет такого класса" : "объект класса " + ((IComponentName)объект).GetName());
+
         /// <summary>The words of the line from index + 1 on, joined by spaces.</summary>
         static string Текст(string[] слова, int номер) => string.Join(" ", слова, номер + 1, слова.Length - номер - 1);
 
         /// <summary>The word at the given index; a line that is too short is an error.</summary>
         static string Аргумент(string[] слова, int номер) => номер < слова.Length ? слова[номер] : throw new ArgumentException($"команде {слова[0]} нужно аргументов: {номер}");
+    }
+
+    /// <summary>The sample COM server's interface (stubs/native/comsample.c).</summary>
+    [ComImport, Guid("8A4D2C61-3B7E-4F09-9C15-6E2B0D7A1F34"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IComponentName
+    {
+        string GetName();
     }
 
     /// <summary>The host's wrapper object: it turns a .NET value into one the script can use.</summary>
