@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using NestNet45.ServiceReference1;
+using TestWebServices.morpher;
 using ЗагрузкаCOMОбъектаБезРегистрации;
 using ПроектИспользованияДелегатов;
 using ТестВыполненияАсинхронныхМетодов;
@@ -45,9 +49,56 @@ namespace Example
                 foreach (CoClassInfo кокласс in ЗагрузкаComОбъекта.ПолучитьИнформациюОКоКлассах(Аргумент(a, 1)))
                     Console.WriteLine($"{кокласс.Имя} {кокласс.Гуид:B}");
             },
+            ["PropisRUB"] = a => Console.WriteLine(Morpher.Value.PropisRUB(Десятичное(Аргумент(a, 1)))),
+            ["GetForms"] = a => Console.WriteLine(string.Join(", ", Morpher.Value.GetForms(Текст(a, 0)))),
+            ["Soglasovat"] = a => Console.WriteLine(Morpher.Value.Soglasovat(uint.Parse(Аргумент(a, 1)), Текст(a, 1))),
+            ["GetXml"] = a => Показать(Склонения.Value.GetXml(Учетка(), Текст(a, 0))),
+            ["GetDeclension"] = a => Показать(Склонения.Value.GetDeclension(Учетка(), Текст(a, 0))),
+            ["GetXmlUkr"] = a =>
+            {
+                GetXmlUkrResult р = Склонения.Value.GetXmlUkr(Учетка(), Текст(a, 0));
+                Console.WriteLine($"Н: {р.Н}; Р: {р.Р}; Д: {р.Д}; З: {р.З}; О: {р.О}; М: {р.М}; К: {р.К}; рід: {р.рід}");
+                Console.WriteLine("множина: " + Падежи(р.множина));
+            },
+            ["Propis"] = a =>
+            {
+                PropisResult р = Склонения.Value.Propis(Учетка(), Десятичное(Аргумент(a, 1)), Текст(a, 1));
+                Console.WriteLine($"{р.n.И} {р.unit.И}; единица: {Падежи(р.unit)}");
+            },
+            ["PropisUkr"] = a =>
+            {
+                PropisUkrResult р = Склонения.Value.PropisUkr(Учетка(), uint.Parse(Аргумент(a, 1)), Текст(a, 1));
+                Console.WriteLine($"{р.n.Н} {р.unit.Н}; одиниця: Н: {р.unit.Н}; Р: {р.unit.Р}; Д: {р.unit.Д}; З: {р.unit.З}; О: {р.unit.О}; М: {р.unit.М}; К: {р.unit.К}");
+            },
+            ["SubmitCorrection"] = a =>
+            {
+                var правка = new GetXmlResult { И = Аргумент(a, 1), Р = Аргумент(a, 2), Д = Аргумент(a, 3), В = Аргумент(a, 4), Т = Аргумент(a, 5), П = Аргумент(a, 6) };
+                Склонения.Value.SubmitCorrection(Учетка(), правка, "из примера");
+                Console.WriteLine("исправление принято");
+            },
+            ["GetAccountStatus"] = a => Console.WriteLine(Склонения.Value.GetAccountStatus(Учетка())),
+            ["GetDailyQueryLimit"] = a => Console.WriteLine(Склонения.Value.GetDailyQueryLimit()),
+            ["ValidateClientID"] = a => Console.WriteLine(Склонения.Value.ValidateClientID(Аргумент(a, 1))),
             ["Наблюдать"] = a => Наблюдение.Начать(Аргумент(a, 1)),
             ["stop"] = a => Наблюдение.Остановить(),
         };
+
+        // Clients of the declension service, made from App.config's endpoints on first use.
+        static readonly Lazy<MorpherSoapClient> Morpher = new Lazy<MorpherSoapClient>(() => new MorpherSoapClient());
+        static readonly Lazy<WebServiceSoapClient> Склонения = new Lazy<WebServiceSoapClient>(() => new WebServiceSoapClient());
+
+        static Credentials Учетка() => new Credentials { Username = ConfigurationManager.AppSettings["UserName"], Password = ConfigurationManager.AppSettings["Password"] };
+
+        static decimal Десятичное(string текст) => decimal.Parse(текст.Replace(',', '.'), CultureInfo.InvariantCulture);
+
+        static string Падежи(Forms ф) => $"И: {ф.И}; Р: {ф.Р}; Д: {ф.Д}; В: {ф.В}; Т: {ф.Т}; П: {ф.П}; П-о: {ф.По}";
+
+        static void Показать(GetXmlResult р)
+        {
+            Console.WriteLine($"{Падежи(р)}; род: {р.род}");
+            Console.WriteLine("множественное: " + (р.множественное == null ? "нет" : Падежи(р.множественное)));
+            Console.WriteLine($"где: {р.где}; куда: {р.куда}; откуда: {р.откуда}");
+        }
 
         static void Main()
         {
