@@ -129,7 +129,7 @@ namespace Example
         static string Текст(string[] слова, int номер) => string.Join(" ", слова, номер + 1, слова.Length - номер - 1);
 
         /// <summary>The word at the given index; a line that is too short is an error.</summary>
-        static string Аргумент(string[] слова, int номер) => номер < слова.Length ? слова[номер] : throw new ArgumentException($"команде {слова[0]} нужно аргументов: {номер}");
+        static string Аргумент(string[] слова, int номер) => номер < слова.Length ? слова[номер] : throw new ArgumentException($"не хватает аргументов команды {слова[0]}");
     }
 
     /// <summary>The sample COM server's interface (stubs/native/comsample.c).</summary>
