@@ -57,7 +57,7 @@ namespace Example
             ["GetXmlUkr"] = a =>
             {
                 GetXmlUkrResult р = Склонения.Value.GetXmlUkr(Учетка(), Текст(a, 0));
-                Console.WriteLine($"Н: {р.Н}; Р: {р.Р}; Д: {р.Д}; З: {р.З}; О: {р.О}; М: {р.М}; К: {р.К}; рід: {р.рід}");
+                Console.WriteLine($"{Відмінки(р)}; рід: {р.рід}");
                 Console.WriteLine("множина: " + Падежи(р.множина));
             },
             ["Propis"] = a =>
@@ -68,7 +68,7 @@ namespace Example
             ["PropisUkr"] = a =>
             {
                 PropisUkrResult р = Склонения.Value.PropisUkr(Учетка(), uint.Parse(Аргумент(a, 1)), Текст(a, 1));
-                Console.WriteLine($"{р.n.Н} {р.unit.Н}; одиниця: Н: {р.unit.Н}; Р: {р.unit.Р}; Д: {р.unit.Д}; З: {р.unit.З}; О: {р.unit.О}; М: {р.unit.М}; К: {р.unit.К}");
+                Console.WriteLine($"{р.n.Н} {р.unit.Н}; одиниця: {Відмінки(р.unit)}");
             },
             ["SubmitCorrection"] = a =>
             {
@@ -92,6 +92,8 @@ namespace Example
         static decimal Десятичное(string текст) => decimal.Parse(текст.Replace(',', '.'), CultureInfo.InvariantCulture);
 
         static string Падежи(Forms ф) => $"И: {ф.И}; Р: {ф.Р}; Д: {ф.Д}; В: {ф.В}; Т: {ф.Т}; П: {ф.П}; П-о: {ф.По}";
+
+        static string Відмінки(FormsUkr ф) => $"Н: {ф.Н}; Р: {ф.Р}; Д: {ф.Д}; З: {ф.З}; О: {ф.О}; М: {ф.М}; К: {ф.К}";
 
         static void Показать(GetXmlResult р)
         {
