@@ -19,7 +19,8 @@ namespace Tests
             var объект = new КлассДляВнешнихСобытий(папка);
             string файл = Path.Combine(папка, "новый.txt");
             var было = new ManualResetEventSlim();
-            объект.Событие += () => { if (объект.ИзмененныйФайл == файл + " Created") было.Set(); };
+            // Created and Changed may come at once and overwrite each other, so any change of the file counts.
+            объект.Событие += () => { if (объект.ИзмененныйФайл.StartsWith(файл + " ")) было.Set(); };
 
             File.WriteAllText(файл, "x");
 
