@@ -99,9 +99,7 @@ namespace DeclensionService
                     Слово формы = Склонение.Русское.Склонять(Параметр("s"));
                     return Ответ(формы.Единственное.Concat(формы.Множественное).Select(ф => new XElement(нс + "string", ф)));
                 case "Soglasovat":
-                    decimal n = Число("n");
-                    Слово слово = Склонение.Русское.Склонять(Параметр("s"));
-                    return Ответ(Склонение.Согласовать(n, слово, слово.Единственное[1], слово.Множественное[1])[0]);
+                    return Ответ(СЧислом(Число("n"), Склонение.Русское.Склонять(Параметр("s"))));
                 case "GetDailyQueryLimit":
                     return Ответ(настройки["DailyQueryLimit"].Value);
                 case "ValidateClientID":
@@ -162,13 +160,15 @@ namespace DeclensionService
 
         static string Род(Склонение склонение, Слово слово) => слово.Род is int род ? склонение.Роды[род] : null;
 
+        /// <summary>The Russian noun in the nominative after the number.</summary>
+        static string СЧислом(decimal число, Слово слово) => Склонение.Согласовать(число, слово, слово.Единственное[1], слово.Множественное[1])[0];
+
         /// <summary>The amount in words with roubles, and the kopecks in figures with their word.</summary>
         static string ПрописьРублей(decimal сумма)
         {
             decimal рубли = decimal.Truncate(сумма), копейки = Math.Round((сумма - рубли) * 100);
             Слово рубль = Склонение.Русское.Склонять("рубль"), копейка = Склонение.Русское.Склонять("копейка");
-            string Единица(decimal число, Слово слово) => Склонение.Согласовать(число, слово, слово.Единственное[1], слово.Множественное[1])[0];
-            return $"{((long)рубли).ToWords(Русский)} {Единица(рубли, рубль)} {копейки:00} {Единица(копейки, копейка)}";
+            return $"{((long)рубли).ToWords(Русский)} {СЧислом(рубли, рубль)} {копейки:00} {СЧислом(копейки, копейка)}";
         }
 
         /// <summary>Checks the Credentials header against the users of the settings, and counts the query.</summary>

@@ -110,7 +110,7 @@ static HRESULT info_query_interface(TypeInfo *self, const GUID *riid, void **ppv
 
 static HRESULT info_get_type_attr(TypeInfo *self, TYPEATTR **attr)
 {
-    *attr = calloc(1, sizeof(TYPEATTR) + 64);
+    *attr = calloc(1, sizeof(TYPEATTR));
     (*attr)->guid = self->entry->guid;
     (*attr)->typekind = self->entry->typekind;
     (*attr)->memidConstructor = (*attr)->memidDestructor = -1;
