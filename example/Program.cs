@@ -148,8 +148,8 @@ namespace Example
     }
 
     /// <summary>
-    /// Watches a folder with both event classes; КлассДляВнешнихСобытий2 is created on a thread
-    /// that runs the WinForms message loop, as the host's UI thread does.
+    /// Watches a folder with both event classes; КлассДляВнешнихСобытий2 is created on one thread
+    /// that runs the WinForms message loop for the whole run, as the host's UI thread does.
     /// </summary>
     static class Наблюдение
     {
@@ -161,46 +161,57 @@ namespace Example
         public static void Начать(string папка)
         {
             Остановить();
-            объект = new КлассДляВнешнихСобытий(папка);
+            var новый = new КлассДляВнешнихСобытий(папка);
+            if (потокUI == null) ЗапуститьПотокUI();
+            контекстUI.Send(_ =>
+            {
+                объект2 = new КлассДляВнешнихСобытий2(new ОберткаХоста(), папка);
+                объект2.Событие += ПриСобытии2;
+                объект2.СобытиеПереименованияФайла += ПриПереименовании2;
+            }, null);
+            объект = новый;
             объект.Событие += ПриСобытии;
             объект.СобытиеПереименованияФайла += ПриПереименовании;
-
-            Exception ошибка = null;
-            var готово = new ManualResetEventSlim();
-            потокUI = new Thread(() =>
-            {
-                try
-                {
-                    объект2 = new КлассДляВнешнихСобытий2(new ОберткаХоста(), папка);
-                    контекстUI = SynchronizationContext.Current;
-                    объект2.Событие += () => Console.WriteLine($"Событие2: {объект2.ИзмененныйФайл} (поток UI: {Thread.CurrentThread == потокUI})");
-                    объект2.СобытиеПереименованияФайла += значение => Console.WriteLine("СобытиеПереименованияФайла2: " + значение);
-                }
-                catch (Exception e) { ошибка = e; }
-                готово.Set();
-                if (ошибка == null) Application.Run();
-            });
-            потокUI.SetApartmentState(ApartmentState.STA);
-            потокUI.Start();
-            готово.Wait();
-            if (ошибка != null) { потокUI = null; throw ошибка; }
             Console.WriteLine("наблюдаю за " + папка);
         }
 
         public static void Остановить()
         {
-            if (потокUI == null) return;
+            if (объект2 == null) return;
             объект2.watcher.EnableRaisingEvents = false;
-            контекстUI.Post(_ => Application.ExitThread(), null);
-            потокUI.Join();
-            потокUI = null;
+            // On the UI thread, so that no handler of this object runs after it is let go.
+            контекстUI.Send(_ =>
+            {
+                объект2.Событие -= ПриСобытии2;
+                объект2.СобытиеПереименованияФайла -= ПриПереименовании2;
+                объект2 = null;
+            }, null);
             объект.Событие -= ПриСобытии;
             объект.СобытиеПереименованияФайла -= ПриПереименовании;
             Console.WriteLine("наблюдение остановлено");
         }
 
+        static void ЗапуститьПотокUI()
+        {
+            var готово = new ManualResetEventSlim();
+            потокUI = new Thread(() =>
+            {
+                контекстUI = new WindowsFormsSynchronizationContext();
+                SynchronizationContext.SetSynchronizationContext(контекстUI);
+                готово.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            потокUI.SetApartmentState(ApartmentState.STA);
+            потокUI.Start();
+            готово.Wait();
+        }
+
         static void ПриСобытии() => Console.WriteLine("Событие: " + объект.ИзмененныйФайл);
 
         static void ПриПереименовании() => Console.WriteLine("СобытиеПереименованияФайла: " + объект.ПереименованныйФайл);
+
+        static void ПриСобытии2() => Console.WriteLine($"Событие2: {объект2.ИзмененныйФайл} (поток UI: {Thread.CurrentThread == потокUI})");
+
+        static void ПриПереименовании2(object значение) => Console.WriteLine("СобытиеПереименованияФайла2: " + значение);
     }
 }
