@@ -118,7 +118,8 @@ namespace Example
                 }
                 catch (Exception e)
                 {
-                    Console.WriteLine($"Ошибка: {e.GetType().Name}: {e.Message}");
+                    // A COM error's message may be empty, so its HRESULT is printed too.
+                    Console.WriteLine($"Ошибка: {e.GetType().Name}: {e.Message}" + (e is COMException ? $" HRESULT 0x{e.HResult:X8}" : ""));
                 }
             }
             Наблюдение.Остановить();

@@ -27,6 +27,9 @@ namespace Tests
         {
             Assert.Equal("FirstComponent", Класс(ЗагрузкаComОбъекта.ЗагрузитьОбъект(Сервер, Первый)));
             Assert.Equal("SecondComponent", Класс(ЗагрузкаComОбъекта.ЗагрузитьОбъект(Сервер, "{" + Второй.ToUpper() + "}")));
+            // CLASS_E_CLASSNOTAVAILABLE from DllGetClassObject, not a null class factory.
+            var ошибка = Assert.ThrowsAny<Exception>(() => ЗагрузкаComОбъекта.ЗагрузитьОбъект(Сервер, Guid.NewGuid()));
+            Assert.Equal(unchecked((int)0x80040111), ошибка.HResult);
         }
 
         [Fact]
@@ -42,6 +45,10 @@ namespace Tests
         {
             var список = ЗагрузкаComОбъекта.ПолучитьИнформациюОКоКлассах(Сервер);
             Assert.Equal(new[] { "FirstComponent " + Первый, "SecondComponent " + Второй }, список.Select(к => к.Имя + " " + к.Гуид));
+            // A file without a type library: TYPE_E_CANTLOADLIBRARY from LoadTypeLib, not a null library.
+            string безБиблиотеки = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libwinapi.so");
+            var ошибка = Assert.ThrowsAny<Exception>(() => ЗагрузкаComОбъекта.ПолучитьИнформациюОКоКлассах(безБиблиотеки));
+            Assert.Equal(unchecked((int)0x80029C4A), ошибка.HResult);
         }
     }
 }

@@ -22,8 +22,11 @@ namespace ЗагрузкаCOMОбъектаБезРегистрации
         [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
         public static extern IntPtr GetProcAddress(IntPtr hModule, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)]string lpProcName);
 
+        /// <summary>
+        /// Returns the HRESULT: on failure (say, a file without a type library) typeLibrary is null.
+        /// </summary>
         [System.Runtime.InteropServices.DllImport("oleaut32", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-        public static extern void LoadTypeLib(string dllFilePath, out System.Runtime.InteropServices.UCOMITypeLib typeLibrary);
+        public static extern int LoadTypeLib(string dllFilePath, out System.Runtime.InteropServices.UCOMITypeLib typeLibrary);
 
         /// <summary>
         /// Matches the DllGetClassObject export. LPStruct passes each Guid by pointer, as

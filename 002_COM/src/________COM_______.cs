@@ -48,9 +48,9 @@ namespace ЗагрузкаCOMОбъектаБезРегистрации
             // Create ClassFactory for particular CLSID
             object oClassFactory;
 
-            // Asks the DLL for the class factory of this one CLSID. The result is used only
-            // through IClassFactory.
-            lDllGetClassObject(clsid, typeof(IClassFactory).GUID, out oClassFactory);
+            // Asks the DLL for the class factory of this one CLSID; a failure HRESULT (say, a CLSID
+            // the DLL does not serve) is thrown. The result is used only through IClassFactory.
+            Marshal.ThrowExceptionForHR((int)lDllGetClassObject(clsid, typeof(IClassFactory).GUID, out oClassFactory));
 
             IClassFactory cf = oClassFactory as IClassFactory;
 
@@ -72,7 +72,7 @@ namespace ЗагрузкаCOMОбъектаБезРегистрации
         public static object ЗагрузитьОбъектПоИнформацииОТипе(string ИмяФайла, string ИмяКласса = "")
         {
             System.Runtime.InteropServices.UCOMITypeLib typeLibrary;
-            Win32NativeMethods.LoadTypeLib(ИмяФайла, out typeLibrary);
+            Marshal.ThrowExceptionForHR(Win32NativeMethods.LoadTypeLib(ИмяФайла, out typeLibrary));
             string strTypeName, strDocString, strHelpFile; int iHelpContext;
             Object Lib;
             for (int i = 0; i < typeLibrary.GetTypeInfoCount(); i++)
@@ -108,7 +108,7 @@ namespace ЗагрузкаCOMОбъектаБезРегистрации
             System.Collections.Generic.List<CoClassInfo> coClasses = new System.Collections.Generic.List<CoClassInfo>();
 
             System.Runtime.InteropServices.UCOMITypeLib typeLibrary;
-            Win32NativeMethods.LoadTypeLib(ИмяФайла, out typeLibrary);
+            Marshal.ThrowExceptionForHR(Win32NativeMethods.LoadTypeLib(ИмяФайла, out typeLibrary));
             string strTypeName, strDocString, strHelpFile; int iHelpContext;
 
             for (int i = 0; i < typeLibrary.GetTypeInfoCount(); i++)
@@ -124,8 +124,9 @@ namespace ЗагрузкаCOMОбъектаБезРегистрации
                     IntPtr typeAttrPointer;
                     typeInfo.GetTypeAttr(out typeAttrPointer);
                     // TYPEATTR lives in unmanaged memory, so it is copied into a managed struct to
-                    // read the CLSID.
+                    // read the CLSID and then handed back to the type info to be freed.
                     System.Runtime.InteropServices.TYPEATTR typeAttr = (System.Runtime.InteropServices.TYPEATTR)Marshal.PtrToStructure(typeAttrPointer, typeof(System.Runtime.InteropServices.TYPEATTR));
+                    typeInfo.ReleaseTypeAttr(typeAttrPointer);
                     coClasses.Add(new CoClassInfo(strTypeName, typeAttr.guid));
                 }
             }

@@ -117,6 +117,9 @@ static HRESULT info_get_type_attr(TypeInfo *self, TYPEATTR **attr)
     return S_OK;
 }
 
+/* Void in oleaut32; Mono's UCOMITypeInfo reads an HRESULT back, so it gets S_OK. */
+static HRESULT info_release_type_attr(TypeInfo *self, TYPEATTR *attr) { (void)self; free(attr); return S_OK; }
+
 /* Creates the coclass through its DLL's own DllGetClassObject and IClassFactory. */
 static HRESULT info_create_instance(TypeInfo *self, Unknown *outer, const GUID *iid, void **ppv)
 {
@@ -135,7 +138,7 @@ static void *info_vtbl[22] = {
     info_query_interface, info_add_ref, info_release, info_get_type_attr,
     not_implemented, not_implemented, not_implemented, not_implemented, not_implemented, not_implemented,
     not_implemented, not_implemented, not_implemented, not_implemented, not_implemented, not_implemented,
-    info_create_instance, not_implemented, not_implemented, not_implemented, not_implemented, not_implemented,
+    info_create_instance, not_implemented, not_implemented, info_release_type_attr, not_implemented, not_implemented,
 };
 
 static HRESULT lib_get_type_info(TypeLib *self, int32_t index, TypeInfo **info)
