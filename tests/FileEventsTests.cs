@@ -25,6 +25,14 @@ namespace Tests
             File.WriteAllText(файл, "x");
 
             Assert.True(было.Wait(10000), "Событие не пришло");
+
+            // After Dispose the folder is no longer watched.
+            объект.Dispose();
+            string второй = Path.Combine(папка, "второй.txt");
+            var после = new ManualResetEventSlim();
+            объект.Событие += () => { if (объект.ИзмененныйФайл.StartsWith(второй + " ")) после.Set(); };
+            File.WriteAllText(второй, "x");
+            Assert.False(после.Wait(1000), "Событие пришло после Dispose");
         }
 
         [Fact]
@@ -34,16 +42,20 @@ namespace Tests
             Thread потокСобытия = null;
             string изменение = null;
             var готово = new ManualResetEventSlim();
+            var было = new ManualResetEventSlim();
+            КлассДляВнешнихСобытий2 объект = null;
+            SynchronizationContext контекстUI = null;
+            Action обработчик = () =>
+            {
+                потокСобытия = Thread.CurrentThread;
+                изменение = объект.ИзмененныйФайл;
+                было.Set();
+            };
             var потокUI = new Thread(() =>
             {
-                var объект = new КлассДляВнешнихСобытий2(new object(), папка);
-                объект.Событие += () =>
-                {
-                    потокСобытия = Thread.CurrentThread;
-                    изменение = объект.ИзмененныйФайл;
-                    объект.watcher.EnableRaisingEvents = false;
-                    Application.ExitThread();
-                };
+                объект = new КлассДляВнешнихСобытий2(new object(), папка);
+                контекстUI = SynchronizationContext.Current;
+                объект.Событие += обработчик;
                 готово.Set();
                 Application.Run();
             });
@@ -53,9 +65,20 @@ namespace Tests
 
             File.WriteAllText(файл, "x");
 
-            Assert.True(потокUI.Join(10000), "Событие не пришло");
+            Assert.True(было.Wait(10000), "Событие не пришло");
             Assert.Same(потокUI, потокСобытия);
             Assert.StartsWith(файл + " ", изменение);
+
+            // The host removes its handler while an event waits for the busy UI thread: the
+            // watcher's other handlers of that event still run.
+            var пришло = new ManualResetEventSlim();
+            объект.watcher.Created += (s, e) => { if (e.Name == "второй.txt") пришло.Set(); };
+            контекстUI.Post(_ => { Thread.Sleep(1000); объект.Событие -= обработчик; }, null);
+            File.WriteAllText(Path.Combine(папка, "второй.txt"), "x");
+            Assert.True(пришло.Wait(10000), "Событие не дошло до других обработчиков");
+            объект.watcher.EnableRaisingEvents = false;
+            контекстUI.Send(_ => Application.ExitThread(), null);
+            Assert.True(потокUI.Join(10000));
         }
     }
 }

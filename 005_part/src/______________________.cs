@@ -3,7 +3,7 @@ using System.IO;
 
 namespace ПроектИспользованияДелегатов
 {
-    public class КлассДляВнешнихСобытий
+    public class КлассДляВнешнихСобытий : IDisposable
     {
         /// <summary>
         /// Holds the last change as "&lt;full path&gt; &lt;ChangeType&gt;", overwritten by each
@@ -50,6 +50,14 @@ namespace ПроектИспользованияДелегатов
             // начинаем наблюдение
             watcher.EnableRaisingEvents = true;
 
+        }
+
+        /// <summary>
+        /// Stops watching and releases the watcher's handle; no event is raised after it.
+        /// </summary>
+        public void Dispose()
+        {
+            watcher.Dispose();
         }
 
         private void OnRenamed(object source, RenamedEventArgs e)

@@ -42,7 +42,8 @@ namespace ПроектИспользованияДелегатов
             ИзмененныйФайл = e.FullPath + " " + e.ChangeType;
             // Send blocks the watcher thread until the handler on the UI context returns, so a
             // slow host handler delays the next events.
-            if (Событие != null) Sc.Send(d => Событие(), null);
+            // Read again on the UI thread: a handler removed meanwhile leaves the event null.
+            if (Событие != null) Sc.Send(d => Событие?.Invoke(), null);
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace ПроектИспользованияДелегатов
                                 e.OldFullPath,
                                 e.FullPath);
             if (СобытиеПереименованияФайла != null)
-                Sc.Send(d => СобытиеПереименованияФайла(((dynamic)Врапер).ОбернутьОбъект(ПереименованныйФайл)), null);
+                Sc.Send(d => СобытиеПереименованияФайла?.Invoke(((dynamic)Врапер).ОбернутьОбъект(ПереименованныйФайл)), null);
         }
     }
 }
